@@ -10,6 +10,34 @@ namespace TorveLio
 {
     public partial class MainForm : Form
     {
+        // The workbook chosen with Choose File
+        private string fname;
+
+        // Excel objects for the chosen workbook
+        private Excel.Application excelApp;
+        private Excel.Workbooks excelWorkbooks;
+        private Excel.Workbook excelWorkbook;
+        private Excel.Sheets excelSheets;
+        private Excel.Worksheet worksheet;
+
+        private List<string> sheetNames;
+        private List<string> employeeNames;
+        // Verify Sheets Created is enabled from the start, so this list must already exist
+        private List<string> listOfSheets = new List<string>();
+
+        // Row where the region list starts in column A (Excel rows count from 1)
+        private int countSheets = 1;
+        private int sheetAddInt;
+
+        // The two dialogs Enter Data asks with, kept so their answers stay for the next entry
+        private ReceivedConfirmation receivedConfirmation = new ReceivedConfirmation();
+        private AddTask addTask = new AddTask();
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }// end constructor
+
         // Open file button
         private void chooseFileButton_Click(object sender, EventArgs e)
         {
@@ -104,7 +132,7 @@ namespace TorveLio
                     // Before is left missing and After is the current last sheet, so one worksheet
                     // (Count 1) is appended at the end.
                     excelSheets.Add(Type.Missing, excelSheets[excelSheets.Count], 1, Excel.XlSheetType.xlWorksheet);
-                    excelSheets[1].Name = names;
+                    excelSheets[excelSheets.Count].Name = names;
                 }
                 
             }// end foreach
@@ -155,7 +183,7 @@ namespace TorveLio
                     else
                     {
                         excelSheets.Add(Type.Missing, excelSheets[excelSheets.Count], 1, Excel.XlSheetType.xlWorksheet);
-                        excelSheets[1].Name = names;
+                        excelSheets[excelSheets.Count].Name = names;
                     }
                             
                 }// end foreach
@@ -174,6 +202,13 @@ namespace TorveLio
         {
             // For every employee collect the data given and add it to their sheet
             // IE if sheets name is NorthEnd add the data there
+
+            // Ask for the employee and region, then for the task; leaving either without OK
+            // ends the click before the workbook is opened
+            if (receivedConfirmation.ShowDialog(this) != DialogResult.OK || addTask.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
 
             createSheetButton.Enabled = false;
             tryThis.Enabled = false;
@@ -211,9 +246,8 @@ namespace TorveLio
             // Create the sheet and enter the data in it
             if (contains == false)
             {
-                excelSheets.Add();
+                worksheet = excelSheets.Add();
                 excelWorkbook.Sheets[excelSheets.Count].Name = receivedConfirmation.employeeName;
-                worksheet.SaveAs(Filename: fname);
                 worksheet.Activate();
 
                 // The new sheet is taken as the last one by count. The rows below write into it.
@@ -373,17 +407,23 @@ namespace TorveLio
                         }
                     }// end else if(invalid)
                 }// end foreach
-                
-                worksheet.SaveAs(fname);
             }// end else
             
         
 
-            excelWorkbook.Close();
+            // SaveChanges true writes the entered row back to the chosen file
+            excelWorkbook.Close(true);
 
             addTask.inst1 = "Enter any Special Instructions"; // Need to reset this variable so the next entry starts off with the default message rather than the previously entered text
 
         }// end enterDataButton()
+
+        // Load employees button
+        private void tryThis_Click(object sender, EventArgs e)
+        {
+            LoadedEmployees loadedEmployees = new LoadedEmployees();
+            loadedEmployees.Show();
+        }// end tryThis_Click()
 
         // Check if sheets were created and data entered correctly
         private void verifyButton_Click(object sender, EventArgs e)

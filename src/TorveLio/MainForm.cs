@@ -808,10 +808,11 @@ namespace TorveLio
             // Every part must parse as an integer for the range check to run. Any part that fails
             // makes the method return false.
             if (int.TryParse(dateComponents[0], out month) && int.TryParse(dateComponents[1], out day) && int.TryParse(dateComponents[2], out year)
-                && int.TryParse(timeComponents[0], out hour) && int.TryParse(dateComponents[1], out minute))
+                && int.TryParse(timeComponents[0], out hour) && int.TryParse(timeComponents[1], out minute))
             {
-                // The accepted ranges are month 1–12, day 1–31, hour 0–24 and minute 0–59. The day
-                // is not checked against the length of the month.
+                // The accepted ranges are month 1–12, day 1–31, hour 0–24 and minute 0–59, the
+                // hour and minute taken from the time part. The day is not checked against the
+                // length of the month.
                 if (month > 0 && month < 13 && day > 0 && day < 32 && hour > -1 && hour < 25 && minute > -1 && minute < 60) // checks if values are valid, from January-December, time 0:00 - 23:59, etc
                 {
                     return true;

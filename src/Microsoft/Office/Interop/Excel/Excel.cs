@@ -44,6 +44,24 @@ namespace Microsoft.Office.Interop.Excel
             [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
         }
+
+        /// <summary>
+        /// DispId 494 is Excel's id for Worksheets. It returns the same kind of collection as
+        /// Sheets, holding only the worksheets.
+        /// </summary>
+        Sheets Worksheets
+        {
+            [global::System.Runtime.InteropServices.DispId(494)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+    }
+
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("00020819-0000-0000-C000-000000000046")]
+    [global::System.Runtime.InteropServices.TypeIdentifier]
+    public interface Workbook : _Workbook
+    {
     }
 
     /// <summary>
@@ -64,11 +82,17 @@ namespace Microsoft.Office.Interop.Excel
         [global::System.Runtime.InteropServices.LCIDConversion(1)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         Workbook Add([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)][global::System.Runtime.InteropServices.Optional] object Template);
+
+        /// <summary>
+        /// Only Filename is declared, since it is the only argument the callers pass.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispId(1923)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        Workbook Open([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Filename);
     }
 
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("000208D7-0000-0000-C000-000000000046")]
-    [global::System.Reflection.DefaultMember("_Default")]
     [global::System.Runtime.InteropServices.TypeIdentifier]
     public interface Sheets : global::System.Collections.IEnumerable
     {
@@ -80,10 +104,32 @@ namespace Microsoft.Office.Interop.Excel
         [global::System.Runtime.InteropServices.DispId(181)]
         [global::System.Runtime.InteropServices.LCIDConversion(4)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
-        object Add([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)][global::System.Runtime.InteropServices.Optional] object Before,
+        dynamic Add([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)][global::System.Runtime.InteropServices.Optional] object Before,
             [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)][global::System.Runtime.InteropServices.Optional] object After,
             [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)][global::System.Runtime.InteropServices.Optional] object Count,
             [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)][global::System.Runtime.InteropServices.Optional] object Type);
+
+        int Count
+        {
+            [global::System.Runtime.InteropServices.DispId(118)]
+            get;
+        }
+
+        /// <summary>
+        /// Index is a 1-based position or a sheet name. The sheet comes back late-bound. IndexerName
+        /// _Default also marks _Default as the default member, as Range does.
+        /// </summary>
+        [global::System.Runtime.CompilerServices.IndexerName("_Default")]
+        dynamic this[[global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Index]
+        {
+            [global::System.Runtime.InteropServices.DispId(0)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
+
+        [global::System.Runtime.InteropServices.DispId(170)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+        object get_Item([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
     }
 
     /// <summary>
@@ -132,6 +178,20 @@ namespace Microsoft.Office.Interop.Excel
             [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)][global::System.Runtime.InteropServices.Optional] object TextCodepage,
             [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)][global::System.Runtime.InteropServices.Optional] object TextVisualLayout,
             [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)][global::System.Runtime.InteropServices.Optional] object Local);
+
+        /// <summary>
+        /// Makes this sheet the workbook's active sheet, which Application.ActiveSheet returns.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispId(304)]
+        [global::System.Runtime.InteropServices.LCIDConversion(0)]
+        void Activate();
+    }
+
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("00020820-0000-0000-C000-000000000046")]
+    [global::System.Runtime.InteropServices.TypeIdentifier]
+    public interface Worksheet : _Worksheet
+    {
     }
 
     /// <summary>
@@ -149,7 +209,7 @@ namespace Microsoft.Office.Interop.Excel
         /// Range[row, column].
         /// </summary>
         [global::System.Runtime.CompilerServices.IndexerName("_Default")]
-        object this[[global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object RowIndex,
+        dynamic this[[global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object RowIndex,
             [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object ColumnIndex]
         {
             // DispId 0 is the COM default property. PreserveSig returns the VARIANT directly
@@ -165,5 +225,86 @@ namespace Microsoft.Office.Interop.Excel
             [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
         }
+
+        /// <summary>
+        /// Same cell lookup as the indexer, reached by its accessor name.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispId(170)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+        dynamic get_Item([global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object RowIndex,
+            [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object ColumnIndex);
+
+        /// <summary>
+        /// The 1-based row of the range's first cell.
+        /// </summary>
+        int Row
+        {
+            [global::System.Runtime.InteropServices.DispId(257)]
+            get;
+        }
+
+        [global::System.Runtime.InteropServices.DispId(410)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+        Range SpecialCells([global::System.Runtime.InteropServices.In] XlCellType Type,
+            [global::System.Runtime.InteropServices.In][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)][global::System.Runtime.InteropServices.Optional] object Value);
+    }
+
+    /// <summary>
+    /// CoClass makes "new Application()" create ApplicationClass, as the interop assembly does for
+    /// Excel's own coclass.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImport]
+    [global::System.Runtime.InteropServices.Guid("00024500-0000-0000-C000-000000000046")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(ApplicationClass))]
+    [global::System.Runtime.InteropServices.TypeIdentifier]
+    public interface Application
+    {
+        Application Application
+        {
+            [global::System.Runtime.InteropServices.DispId(148)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        Workbooks Workbooks
+        {
+            [global::System.Runtime.InteropServices.DispId(572)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        bool Visible
+        {
+            [global::System.Runtime.InteropServices.DispId(558)]
+            get;
+            [global::System.Runtime.InteropServices.DispId(558)]
+            [param: global::System.Runtime.InteropServices.In]
+            set;
+        }
+
+        /// <summary>
+        /// The active sheet of the active workbook, late-bound.
+        /// </summary>
+        dynamic ActiveSheet
+        {
+            [global::System.Runtime.InteropServices.DispId(307)]
+            [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
+            get;
+        }
+
+        [global::System.Runtime.InteropServices.DispId(302)]
+        void Quit();
+    }
+
+    [global::System.Runtime.InteropServices.TypeIdentifier("00020813-0000-0000-C000-000000000046", "Microsoft.Office.Interop.Excel.XlSheetType")]
+    public enum XlSheetType
+    {
+        xlWorksheet = -4167
+    }
+
+    [global::System.Runtime.InteropServices.TypeIdentifier("00020813-0000-0000-C000-000000000046", "Microsoft.Office.Interop.Excel.XlCellType")]
+    public enum XlCellType
+    {
+        xlCellTypeLastCell = 11
     }
 }
