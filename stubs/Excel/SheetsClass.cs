@@ -62,7 +62,7 @@ namespace Microsoft.Office.Interop.Excel
         /// </summary>
         public object get_Item(object Index)
         {
-            ExcelWorksheet sheet = Index is int ? ((int)Index >= 1 && (int)Index <= List.Count ? List[(int)Index] : null) : List[Index as string];
+            ExcelWorksheet sheet = Index is int ? List[(int)Index] : List[Index as string];
             if (sheet == null)
             {
                 throw new COMException("Invalid index: " + Index);
