@@ -44,8 +44,8 @@ namespace TorveLio.Tests
         }
 
         /// <summary>
-        /// Runs action while answer deals with every modal window it opens. A window still open
-        /// after ten seconds is cancelled, so a test fails instead of hanging.
+        /// Runs action while answer deals with every modal window it opens. Ten seconds on, any
+        /// modal window is cancelled instead, so a test fails rather than hangs.
         /// </summary>
         public static void Answering(Action<Form> answer, Action action)
         {
@@ -53,9 +53,10 @@ namespace TorveLio.Tests
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
+                ticks++;
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                 {
-                    if (++ticks > 100)
+                    if (ticks > 100)
                     {
                         form.DialogResult = DialogResult.Cancel;
                     }
