@@ -35,10 +35,18 @@ namespace Microsoft.Office.Interop.Excel
             return new RangeClass(sheet, (int)RowIndex, ColumnNumber(ColumnIndex));
         }
 
+        /// <summary>
+        /// As in Excel, a leading apostrophe marks the entry as text: the cell holds the text
+        /// after it.
+        /// </summary>
         public dynamic Value2
         {
             get { return sheet.Cells[row, column].Value; }
-            set { sheet.Cells[row, column].Value = value; }
+            set
+            {
+                string text = value as string;
+                sheet.Cells[row, column].Value = text != null && text.StartsWith("'", StringComparison.Ordinal) ? text.Substring(1) : value;
+            }
         }
 
         /// <summary>

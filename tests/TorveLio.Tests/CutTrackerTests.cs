@@ -154,13 +154,13 @@ namespace TorveLio.Tests
                 ExcelWorksheet sheet = cuts.Workbook.Worksheets.Single();
                 Assert.StartsWith("CUT-Lot7_", sheet.Name);
                 Assert.Equal(new object[] { "Start Time", "7", "P1", "10" }, new[] { sheet.Cells["A1"].Value, sheet.Cells["B2"].Value, sheet.Cells["B3"].Value, sheet.Cells["B4"].Value });
-                Assert.Equal(new object[] { "Bob", "10", "Cy", null }, new[] { sheet.Cells["A9"].Value, sheet.Cells["C9"].Value, sheet.Cells["A10"].Value, sheet.Cells["A11"].Value });
+                Assert.Equal(new object[] { "Bob", "02", "10", "Cy", null }, new[] { sheet.Cells["A9"].Value, sheet.Cells["B9"].Value, sheet.Cells["C9"].Value, sheet.Cells["A10"].Value, sheet.Cells["A11"].Value });
                 Assert.Equal(new object[] { "Packers", "1", "Cleaners", "00" }, new[] { sheet.Cells["E7"].Value, sheet.Cells["F7"].Value, sheet.Cells["E8"].Value, sheet.Cells["F8"].Value });
             }
             using (ExcelPackage log = Workbook(Path.Combine(folder, "Archive", "logs", month), "LOG-Lot7_"))
             {
                 ExcelWorksheet sheet = log.Workbook.Worksheets.Single();
-                Assert.Equal(new object[] { "Bob", "5", "Bob", "10", null }, new[] { sheet.Cells["B2"].Value, sheet.Cells["D2"].Value, sheet.Cells["B3"].Value, sheet.Cells["D3"].Value, sheet.Cells["B4"].Value });
+                Assert.Equal(new object[] { "Bob", "02", "5", "Bob", "10", null }, new[] { sheet.Cells["B2"].Value, sheet.Cells["C2"].Value, sheet.Cells["D2"].Value, sheet.Cells["B3"].Value, sheet.Cells["D3"].Value, sheet.Cells["B4"].Value });
             }
         }
 
