@@ -204,7 +204,9 @@ namespace TorveLio
             // IE if sheets name is NorthEnd add the data there
 
             // Ask for the employee and region, then for the task; leaving either without OK
-            // ends the click before the workbook is opened
+            // ends the click before the workbook is opened. A form shown again keeps its last
+            // result, so each showing starts with none.
+            receivedConfirmation.DialogResult = addTask.DialogResult = DialogResult.None;
             if (receivedConfirmation.ShowDialog(this) != DialogResult.OK || addTask.ShowDialog(this) != DialogResult.OK)
             {
                 return;

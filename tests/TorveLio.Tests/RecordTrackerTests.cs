@@ -85,7 +85,8 @@ namespace TorveLio.Tests
         }
 
         /// <summary>
-        /// Enter Data, answering its two dialogs with OK, or the first one with Cancel.
+        /// Enter Data, answering its two dialogs with OK, or closing the first one as its close
+        /// button does.
         /// </summary>
         private void EnterData(string employee, string region, string forms, string instructions, bool cancel = false)
         {
@@ -94,7 +95,7 @@ namespace TorveLio.Tests
             {
                 if (cancel)
                 {
-                    dialog.DialogResult = DialogResult.Cancel;
+                    dialog.Close();
                     return;
                 }
                 if (dialog.Name == "ReceivedConfirmation")
@@ -183,6 +184,7 @@ namespace TorveLio.Tests
         public void EnterData_LeftWithoutOK_LeavesTheWorkbookUntouched()
         {
             WriteBook(("Sheet1", new string[0]));
+            EnterData("Dana Ruiz", "Invalid Certs", "5", "Check stamps");
             byte[] before = File.ReadAllBytes(book);
 
             EnterData("Ann", "North End", "1", null, cancel: true);
