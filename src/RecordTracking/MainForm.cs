@@ -60,13 +60,14 @@ namespace TorveLio
                 createSheetButton.Enabled = true;
                 tryThis.Enabled = true;
                 enterDataButton.Enabled = true;
+
+                // fname is set only when the dialog was confirmed, so cancelling it keeps the
+                // file chosen before.
+                fname = openDialog.FileName;
             }// end if
 
             
 
-            // fname is set whether or not the dialog was confirmed. The three enabled buttons are
-            // the only gate on whether it gets used.
-            fname = openDialog.FileName;
             
         }// end chooseFileButton()
 
@@ -101,12 +102,12 @@ namespace TorveLio
             bool containsData = false; // Does the excel file contain data?
 
             // Adding sheets to the sheetNames list
-            // Go through each cell seeing if it contains any data
+            // Go through each cell seeing if it contains any data, from the first row on each run
+            countSheets = 1;
             while (worksheet.Cells[countSheets, 1].text != "")
             {
                 // The loop stops at the first empty cell in column A, so a blank row ends the
-                // region list. countSheets and sheetAddInt are fields, so their values carry over
-                // between clicks.
+                // region list. sheetAddInt is a field, so its value carries over between clicks.
                 sheetNames.Add(worksheet.Cells[countSheets, 1].text);
                 sheetAddInt++;
                 countSheets++;
@@ -154,6 +155,13 @@ namespace TorveLio
             {
                 Console.WriteLine("NOT LOADED HERE");
                 loaded = true;
+
+                // With no region list the employee sheets depend on this file, so say why none
+                // are made
+                if (containsData == false)
+                {
+                    MessageBox.Show("The employee list could not be read: " + o.Message);
+                }
             }
             
             if (loaded == false)
@@ -248,7 +256,7 @@ namespace TorveLio
             // Create the sheet and enter the data in it
             if (contains == false)
             {
-                worksheet = excelSheets.Add();
+                worksheet = excelSheets.Add(Type.Missing, excelSheets[excelSheets.Count], 1, Excel.XlSheetType.xlWorksheet);
                 excelWorkbook.Sheets[excelSheets.Count].Name = receivedConfirmation.employeeName;
                 worksheet.Activate();
 
@@ -443,10 +451,15 @@ namespace TorveLio
             excelSheets = excelWorkbook.Sheets; // Set parameter to allow access
 
             // Taking each sheet and putting it in a list (should be a sheet for each region)
+            listOfSheets = new List<string>();
             foreach (Excel.Worksheet sheet in excelWorkbook.Worksheets)
             {
                 listOfSheets.Add(sheet.Name);
             }
+
+            // The names are only read, so the workbook is closed unsaved and not left open in the
+            // hidden Excel, where it would keep the file from being saved by the other buttons
+            excelWorkbook.Close(false, null, null);
             
             // Show the sheets in the textbox
             sheetBox.Visible = true;

@@ -22,8 +22,9 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>
-        /// Inserts Count (default 1) worksheets named SheetN before Before, after After, or at the
-        /// end. The last one added becomes the active sheet and is returned.
+        /// Inserts Count (default 1) worksheets named SheetN before Before, after After, or, as
+        /// Excel does when both are missing, before the active sheet (at the end when there is
+        /// none). The last one added becomes the active sheet and is returned.
         /// </summary>
         public dynamic Add(object Before, object After, object Count, object Type)
         {
@@ -39,6 +40,10 @@ namespace Microsoft.Office.Interop.Excel
                 else if (After is WorksheetClass)
                 {
                     List.MoveAfter(sheet.Name, ((WorksheetClass)After).Name);
+                }
+                else if (workbook.ActiveSheet != null)
+                {
+                    List.MoveBefore(sheet.Name, workbook.ActiveSheet.Name);
                 }
                 added = new WorksheetClass(workbook, sheet);
             }

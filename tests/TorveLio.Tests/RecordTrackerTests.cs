@@ -125,6 +125,11 @@ namespace TorveLio.Tests
             Assert.True(Ui.Find<Button>(form, "createSheetButton").Enabled);
             Assert.True(Ui.Find<Button>(form, "tryThis").Enabled);
             Assert.True(Ui.Find<Button>(form, "enterDataButton").Enabled);
+
+            // Cancelling a second Choose File keeps the file chosen before
+            Ui.Answering(dialog => dialog.Controls.OfType<Button>().Single(button => button.Text == "Cancel").PerformClick(), () => Ui.Click(form, "chooseFileButton"));
+            Ui.Click(form, "verifyButton");
+            Assert.Equal("Sheets: \nSheet1 \n", Ui.Find<RichTextBox>(form, "sheetBox").Text.Replace("\r", ""));
         }
 
         [Fact]
@@ -135,12 +140,25 @@ namespace TorveLio.Tests
             CreateSheets();
 
             Assert.Equal(new[] { "Sheet1", "South End", "North End", "Invalid Certs" }, SheetNames());
+
+            // A second run, on another file, reads its list from the first row again
+            WriteBook(("Sheet1", new[] { "East", "West" }));
+            CreateSheets();
+            Assert.Equal(new[] { "Sheet1", "East", "West" }, SheetNames());
         }
 
         [Fact]
         public void CreateSheets_WithColumnAEmpty_AddsASheetPerLineOfTheEmployeeList()
         {
             WriteBook(("Sheet1", new string[0]));
+
+            // Without the list, a message says so before "Sheets created!"
+            var boxes = new System.Collections.Generic.HashSet<Form>();
+            ChooseBook();
+            Ui.Answering(box => { boxes.Add(box); box.DialogResult = DialogResult.OK; }, () => Ui.Click(form, "createSheetButton"));
+            Assert.Equal(2, boxes.Count);
+            Assert.Equal(new[] { "Sheet1" }, SheetNames());
+
             Directory.CreateDirectory(Path.GetDirectoryName(EmployeeListPath));
             File.WriteAllLines(EmployeeListPath, new[] { "Ann", "Bob" });
             try
