@@ -480,6 +480,7 @@ namespace TorveLio
             {
                 StreamReader myStream = new StreamReader("./savepath.txt");
                 preferedSaveToPath = myStream.ReadLine();
+                myStream.Close();                                          // Closes the stream that's connected to the file
                 preferedPathSet = true;
            }
         }
@@ -582,17 +583,24 @@ namespace TorveLio
 
             // Each line must be "name:number". A line with no colon, including a blank line,
             // leaves only index 0 and throws at splitEmployeeEntry[1]. Any text after a second
-            // colon is ignored.
-            while ((line = myStream.ReadLine()) != null)                               // Keeps reading until there is nothing left to read. A value is returned whereever a newline character is seen.
+            // colon is ignored. The stream is closed in finally, so such a line does not leave the
+            // file open.
+            try
             {
-                char[] splitOnColon = { ':' };
-                string[] splitEmployeeEntry = line.Split(splitOnColon);                // If line = "John:01" then splitEmployeeEntry[0] = "John" after this operation, and splitEmployeeEntry[1] = "01", given it was split at the colon.
-                // Lines past the thirtieth are kept in employeeArray but never displayed, because
-                // populateEmployeeFields stops at maxEmployees.
-                employeeList.Add(new Employee(splitEmployeeEntry[1], splitEmployeeEntry[0]));    // Adds the employee object to the list. Uses splitEmployeeEntry[1] for number and splitEmployeeEntry[0] for name since the order is opposite in the text file.
+                while ((line = myStream.ReadLine()) != null)                               // Keeps reading until there is nothing left to read. A value is returned whereever a newline character is seen.
+                {
+                    char[] splitOnColon = { ':' };
+                    string[] splitEmployeeEntry = line.Split(splitOnColon);                // If line = "John:01" then splitEmployeeEntry[0] = "John" after this operation, and splitEmployeeEntry[1] = "01", given it was split at the colon.
+                    // Lines past the thirtieth are kept in employeeArray but never displayed, because
+                    // populateEmployeeFields stops at maxEmployees.
+                    employeeList.Add(new Employee(splitEmployeeEntry[1], splitEmployeeEntry[0]));    // Adds the employee object to the list. Uses splitEmployeeEntry[1] for number and splitEmployeeEntry[0] for name since the order is opposite in the text file.
 
+                }
             }
-            myStream.Close();                                                          // Closes the stream that's connected to the file
+            finally
+            {
+                myStream.Close();                                                          // Closes the stream that's connected to the file
+            }
 
             employeeArray = employeeList.ToArray();                                    // creates an array of employee objects form the List container. 
         }
@@ -810,10 +818,10 @@ namespace TorveLio
             if (int.TryParse(dateComponents[0], out month) && int.TryParse(dateComponents[1], out day) && int.TryParse(dateComponents[2], out year)
                 && int.TryParse(timeComponents[0], out hour) && int.TryParse(timeComponents[1], out minute))
             {
-                // The accepted ranges are month 1–12, day 1–31, hour 0–24 and minute 0–59, the
+                // The accepted ranges are month 1–12, day 1–31, hour 0–23 and minute 0–59, the
                 // hour and minute taken from the time part. The day is not checked against the
                 // length of the month.
-                if (month > 0 && month < 13 && day > 0 && day < 32 && hour > -1 && hour < 25 && minute > -1 && minute < 60) // checks if values are valid, from January-December, time 0:00 - 23:59, etc
+                if (month > 0 && month < 13 && day > 0 && day < 32 && hour > -1 && hour < 24 && minute > -1 && minute < 60) // checks if values are valid, from January-December, time 0:00 - 23:59, etc
                 {
                     return true;
                 }
@@ -830,11 +838,18 @@ namespace TorveLio
         private void writeToExcel()
         {
             // One Excel instance is shared by both publish steps and closed with Quit once both
-            // have run. The cuts workbook is always written before the log workbook.
+            // have run, or one has thrown. The cuts workbook is always written before the log
+            // workbook.
             Excel.Application excel = new Excel.Application();     // Creates a new Excel application
-            publishCutsToExcel(excel);
-            publishLogDataToExcel(excel);
-            excel.Quit();
+            try
+            {
+                publishCutsToExcel(excel);
+                publishLogDataToExcel(excel);
+            }
+            finally
+            {
+                excel.Quit();
+            }
         }
 
         // Handles the logging of calls made i.e. it stores the parameters passed to it in an appropriate object and adds it to the List
