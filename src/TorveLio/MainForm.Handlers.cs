@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.IO;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -31,16 +29,16 @@ namespace TorveLio
 			worksheet.Cells[1, "B"].Value2 = "Name";
 			worksheet.Cells[1, "C"].Value2 = "Number";
 			worksheet.Cells[1, "D"].Value2 = "Amount";
-			int num = 2;
+			int row = 2;
 			foreach (LogEntry logEntry in this.log)
 			{
-				worksheet.Cells[num, "A"].Value2 = logEntry.getTime();
-				worksheet.Cells[num, "B"].Value2 = logEntry.getName();
+				worksheet.Cells[row, "A"].Value2 = logEntry.getTime();
+				worksheet.Cells[row, "B"].Value2 = logEntry.getName();
 				// The leading apostrophe makes Excel keep the number as text, so leading zeros and
 				// long digit strings are not turned into a numeric value.
-				worksheet.Cells[num, "C"].Value2 = "'" + logEntry.getNumber();
-				worksheet.Cells[num, "D"].Value2 = logEntry.getAmount();
-				num++;
+				worksheet.Cells[row, "C"].Value2 = "'" + logEntry.getNumber();
+				worksheet.Cells[row, "D"].Value2 = logEntry.getAmount();
+				row++;
 			}
 			// Files are grouped into a "month-year" subfolder without zero padding, such as "3-"
 			// followed by the year for March. The sheet name doubles as the file name.
@@ -54,16 +52,16 @@ namespace TorveLio
 				{
 					// Both save targets expect an "Archive\logs\<month-year>" folder beneath them,
 					// and nothing here creates it.
-					worksheet.SaveAs(preferedSaveToPath + "\\Archive\\logs\\" + path, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+					worksheet.SaveAs(preferedSaveToPath + "\\Archive\\logs\\" + path);
 				}
 				catch
 				{
-					worksheet.SaveAs(Environment.CurrentDirectory + "\\Archive\\logs\\" + path, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+					worksheet.SaveAs(Environment.CurrentDirectory + "\\Archive\\logs\\" + path);
 				}
 			}
 			else
 			{
-				worksheet.SaveAs(Environment.CurrentDirectory + "\\Archive\\logs\\" + path, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+				worksheet.SaveAs(Environment.CurrentDirectory + "\\Archive\\logs\\" + path);
 			}
 			// Runs only after one of the saves returned, so a failed save keeps the entries for
 			// another attempt.
