@@ -105,7 +105,6 @@ namespace TorveLio
 
         private void publishLogDataToExcel(Excel.Application excel)
         {
-            string logDataFileName = "SRTLogData_" + DateTime.Now.Month.ToString() + "_" + DateTime.Now.Year.ToString();
             Excel.Workbook logDataWorkbook = excel.Application.Workbooks.Add(Type.Missing);
 
             logDataToWorkbook(logDataWorkbook);
