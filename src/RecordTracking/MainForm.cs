@@ -81,7 +81,7 @@ namespace TorveLio
             // sheets are read or added.
             excelApp.Visible = false; // Keep it invisible until you are ready for use
 
-            excelWorkbooks = (Excel.Workbooks)excelApp.Workbooks; // Return the Excel workbook
+            excelWorkbooks = excelApp.Workbooks; // Return the Excel workbook
             excelWorkbook = excelWorkbooks.Open(fname);  // Open the file for use
             excelSheets = excelWorkbook.Sheets; // Set parameter to allow access
             // Excel collections are 1-based. The first worksheet holds the region list in column
@@ -346,7 +346,7 @@ namespace TorveLio
                     // xlCellTypeLastCell is the bottom-right corner of Excel's used range. Cells
                     // that were only formatted or cleared still count, so this row can lie below
                     // the last visible data.
-                    Excel.Range lastCell =empDataActivated.Cells.SpecialCells(Excel.XlCellType.xlCellTypeLastCell) as Excel.Range;
+                    Excel.Range lastCell = empDataActivated.Cells.SpecialCells(Excel.XlCellType.xlCellTypeLastCell);
                     int lastUsedRow = lastCell.Row;
 
                     // A last row of 7 gives 8. A last row of 1 gives 2, so row 1 is never
@@ -446,7 +446,7 @@ namespace TorveLio
             excelApp = new Excel.Application(); // Create new Excel application
             excelApp.Visible = false; // Keep it invisible until you are ready for use
 
-            excelWorkbooks = (Excel.Workbooks)excelApp.Workbooks; // Return the Excel workbook
+            excelWorkbooks = excelApp.Workbooks; // Return the Excel workbook
             excelWorkbook = excelWorkbooks.Open(fname);  // Open the file for use
             excelSheets = excelWorkbook.Sheets; // Set parameter to allow access
 
