@@ -35,7 +35,7 @@ namespace TorveLio
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.empNames = new System.Windows.Forms.Label();
-            this.tryThis = new System.Windows.Forms.Button();
+            this.loadEmployeesButton = new System.Windows.Forms.Button();
             this.verifyButton = new System.Windows.Forms.Button();
             this.sheetBox = new System.Windows.Forms.RichTextBox();
             this.SuspendLayout();
@@ -100,16 +100,16 @@ namespace TorveLio
             this.empNames.TabIndex = 30;
             this.empNames.Text = resources.GetString("empNames.Text");
             // 
-            // tryThis
+            // loadEmployeesButton
             // 
-            this.tryThis.Enabled = false;
-            this.tryThis.Location = new System.Drawing.Point(513, 321);
-            this.tryThis.Name = "tryThis";
-            this.tryThis.Size = new System.Drawing.Size(141, 46);
-            this.tryThis.TabIndex = 31;
-            this.tryThis.Text = "Load Employees";
-            this.tryThis.UseVisualStyleBackColor = true;
-            this.tryThis.Click += new System.EventHandler(this.tryThis_Click);
+            this.loadEmployeesButton.Enabled = false;
+            this.loadEmployeesButton.Location = new System.Drawing.Point(513, 321);
+            this.loadEmployeesButton.Name = "loadEmployeesButton";
+            this.loadEmployeesButton.Size = new System.Drawing.Size(141, 46);
+            this.loadEmployeesButton.TabIndex = 31;
+            this.loadEmployeesButton.Text = "Load Employees";
+            this.loadEmployeesButton.UseVisualStyleBackColor = true;
+            this.loadEmployeesButton.Click += new System.EventHandler(this.loadEmployeesButton_Click);
             // 
             // verifyButton
             // 
@@ -137,7 +137,7 @@ namespace TorveLio
             this.ClientSize = new System.Drawing.Size(904, 488);
             this.Controls.Add(this.sheetBox);
             this.Controls.Add(this.verifyButton);
-            this.Controls.Add(this.tryThis);
+            this.Controls.Add(this.loadEmployeesButton);
             this.Controls.Add(this.empNames);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
@@ -159,7 +159,7 @@ namespace TorveLio
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label empNames;
-        private System.Windows.Forms.Button tryThis;
+        private System.Windows.Forms.Button loadEmployeesButton;
         private System.Windows.Forms.Button verifyButton;
         private System.Windows.Forms.RichTextBox sheetBox;
     }

@@ -58,7 +58,7 @@ namespace TorveLio
             if (openDialogResult == DialogResult.OK)
             {
                 createSheetButton.Enabled = true;
-                tryThis.Enabled = true;
+                loadEmployeesButton.Enabled = true;
                 enterDataButton.Enabled = true;
 
                 // fname is set only when the dialog was confirmed, so cancelling it keeps the
@@ -91,7 +91,7 @@ namespace TorveLio
             // These buttons are re-enabled only by choosing a file again, so each run needs a
             // fresh file pick.
             createSheetButton.Enabled = false;
-            tryThis.Enabled = false;
+            loadEmployeesButton.Enabled = false;
             enterDataButton.Enabled = false;
 
             sheetNames = new List<string>(); // Initialize list
@@ -221,7 +221,7 @@ namespace TorveLio
             }
 
             createSheetButton.Enabled = false;
-            tryThis.Enabled = false;
+            loadEmployeesButton.Enabled = false;
             enterDataButton.Enabled = false;
 
             // Getting today's date
@@ -429,18 +429,18 @@ namespace TorveLio
         }// end enterDataButton()
 
         // Load employees button
-        private void tryThis_Click(object sender, EventArgs e)
+        private void loadEmployeesButton_Click(object sender, EventArgs e)
         {
             LoadedEmployees loadedEmployees = new LoadedEmployees();
             loadedEmployees.Show();
-        }// end tryThis_Click()
+        }// end loadEmployeesButton_Click()
 
         // Check if sheets were created and data entered correctly
         private void verifyButton_Click(object sender, EventArgs e)
         {
             createSheetButton.Enabled = false;
             enterDataButton.Enabled = false;
-            tryThis.Enabled = false;
+            loadEmployeesButton.Enabled = false;
 
             // ** Opening Excel Sheet ** 
             excelApp = new Excel.Application(); // Create new Excel application

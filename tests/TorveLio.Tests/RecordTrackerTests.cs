@@ -123,7 +123,7 @@ namespace TorveLio.Tests
             ChooseBook();
 
             Assert.True(Ui.Find<Button>(form, "createSheetButton").Enabled);
-            Assert.True(Ui.Find<Button>(form, "tryThis").Enabled);
+            Assert.True(Ui.Find<Button>(form, "loadEmployeesButton").Enabled);
             Assert.True(Ui.Find<Button>(form, "enterDataButton").Enabled);
 
             // Cancelling a second Choose File keeps the file chosen before
@@ -217,7 +217,7 @@ namespace TorveLio.Tests
             File.WriteAllLines(Path.Combine(folder, "JalsanixEmployeeList.txt"), new[] { "Ann", "Bob" });
             ChooseBook();
 
-            Ui.Click(form, "tryThis");
+            Ui.Click(form, "loadEmployeesButton");
 
             Assert.Equal("Ann" + Environment.NewLine + "Bob" + Environment.NewLine, Ui.Find<TextBox>(Ui.Window("LoadedEmployees"), "outputDisplay").Text);
         }
