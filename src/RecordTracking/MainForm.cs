@@ -267,17 +267,17 @@ namespace TorveLio
                 wks.Cells.get_Item(1, 1).Value2 = $"{todaysDate.Year}-{todaysDate.Month}-{todaysDate.Day}";
 
                 // Check to see if North End and enter the data accordingly
-                if (receivedConfirmation.nothEnd == "North End")
+                if (receivedConfirmation.northOrSouthEnd == "North End")
                 {
                     // Enter the # of forms they processed
-                    wks.Cells.get_Item(1, 2).Value2 = addTask.p1;
+                    wks.Cells.get_Item(1, 2).Value2 = addTask.formsProcessed;
 
                     // Check if special instructions and enter the correct data to the corresponding cell
-                    if (addTask.inst1 != "Enter any Special Instructions")
+                    if (addTask.instructions != "Enter any Special Instructions")
                     {
                         // The literal is the text box's default text. Matching it means the user
                         // typed nothing, so "None given" is written instead.
-                        wks.Cells.get_Item(1, 3).Value2 = addTask.inst1;
+                        wks.Cells.get_Item(1, 3).Value2 = addTask.instructions;
                     }
                     else
                     {
@@ -287,15 +287,15 @@ namespace TorveLio
                 }
 
                 // Check to see if South End and enter the data accordingly
-                else if (receivedConfirmation.nothEnd == "South End")
+                else if (receivedConfirmation.northOrSouthEnd == "South End")
                 {
                     // Enter the # of forms they processed
-                    wks.Cells.get_Item(1, 5).Value2 = addTask.p1;
+                    wks.Cells.get_Item(1, 5).Value2 = addTask.formsProcessed;
 
                     // Check if special instructions and enter them if given
-                    if (addTask.inst1 != "Enter any Special Instructions")
+                    if (addTask.instructions != "Enter any Special Instructions")
                     {
-                        wks.Cells.get_Item(1, 6).Value2 = addTask.inst1;
+                        wks.Cells.get_Item(1, 6).Value2 = addTask.instructions;
                     }
                     else
                     {
@@ -305,15 +305,15 @@ namespace TorveLio
                 }
 
                 // Check to see if Invalid certs and enter the data accordingly
-                else if (receivedConfirmation.notEndInvalid == "Invalid Certs")
+                else if (receivedConfirmation.invalidCerts == "Invalid Certs")
                 {
                     // Enter the # of forms they processed
-                    wks.Cells.get_Item(1, 8).Value2 = addTask.p1;
+                    wks.Cells.get_Item(1, 8).Value2 = addTask.formsProcessed;
 
                     // Check if special instructions and enter them if given
-                    if (addTask.inst1 != "Enter any Special Instructions")
+                    if (addTask.instructions != "Enter any Special Instructions")
                     {
-                        wks.Cells.get_Item(1, 9).Value2 = addTask.inst1;
+                        wks.Cells.get_Item(1, 9).Value2 = addTask.instructions;
                     }
                     else
                     {
@@ -364,15 +364,15 @@ namespace TorveLio
                     empDataActivated.Cells.get_Item(lastUsedRow, 1).Value2 = $"{todaysDate.Year}-{todaysDate.Month}-{todaysDate.Day}";
 
                     // Check if North End and enter data accordingly
-                    if (receivedConfirmation.nothEnd == "North End")
+                    if (receivedConfirmation.northOrSouthEnd == "North End")
                     {
                         // Enter the # of forms completed
-                        empDataActivated.Cells.get_Item(lastUsedRow, 2).Value2 = addTask.p1;
+                        empDataActivated.Cells.get_Item(lastUsedRow, 2).Value2 = addTask.formsProcessed;
 
                         // Check to see if the special instructions are not that of the text being displayed
-                        if (addTask.inst1 != "Enter any Special Instructions")
+                        if (addTask.instructions != "Enter any Special Instructions")
                         {
-                            empDataActivated.Cells.get_Item(lastUsedRow, 3).Value2 = addTask.inst1;
+                            empDataActivated.Cells.get_Item(lastUsedRow, 3).Value2 = addTask.instructions;
                         }
                         else
                         {
@@ -382,15 +382,15 @@ namespace TorveLio
                     }// end if(north end)
 
                     // Check to see if South End and enter data accordingly
-                    else if (receivedConfirmation.nothEnd == "South End")
+                    else if (receivedConfirmation.northOrSouthEnd == "South End")
                     {
                         // Enter the # of forms completed
-                        empDataActivated.Cells.get_Item(lastUsedRow, 5).Value2 = addTask.p1;
+                        empDataActivated.Cells.get_Item(lastUsedRow, 5).Value2 = addTask.formsProcessed;
 
                         // Check to see if the special instructions are not that of the text being displayed
-                        if (addTask.inst1 != "Enter any Special Instructions")
+                        if (addTask.instructions != "Enter any Special Instructions")
                         {
-                            empDataActivated.Cells.get_Item(lastUsedRow, 6).Value2 = addTask.inst1;
+                            empDataActivated.Cells.get_Item(lastUsedRow, 6).Value2 = addTask.instructions;
                         }
                         else
                         {
@@ -400,15 +400,15 @@ namespace TorveLio
                     }// end else if(southEnd)
 
                     // Check to see if Invalid and enter data accordingly
-                    else if (receivedConfirmation.notEndInvalid == "Invalid Certs")
+                    else if (receivedConfirmation.invalidCerts == "Invalid Certs")
                     {
                         // Enter the # of forms completed
-                        empDataActivated.Cells.get_Item(lastUsedRow, 8).Value2 = addTask.p1;
+                        empDataActivated.Cells.get_Item(lastUsedRow, 8).Value2 = addTask.formsProcessed;
 
                         // Check to see if the special instructions are not that of the text being displayed
-                        if (addTask.inst1 != "Enter any Special Instructions")
+                        if (addTask.instructions != "Enter any Special Instructions")
                         {
-                            empDataActivated.Cells.get_Item(lastUsedRow, 9).Value2 = addTask.inst1;
+                            empDataActivated.Cells.get_Item(lastUsedRow, 9).Value2 = addTask.instructions;
                         }
                         else
                         {
@@ -424,7 +424,7 @@ namespace TorveLio
             // SaveChanges true writes the entered row back to the chosen file
             excelWorkbook.Close(true);
 
-            addTask.inst1 = "Enter any Special Instructions"; // Need to reset this variable so the next entry starts off with the default message rather than the previously entered text
+            addTask.instructions = "Enter any Special Instructions"; // Need to reset this variable so the next entry starts off with the default message rather than the previously entered text
 
         }// end enterDataButton()
 

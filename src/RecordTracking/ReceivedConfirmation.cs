@@ -8,9 +8,9 @@ namespace TorveLio
         // The employee whose sheet gets the entry
         public string employeeName = "";
         // "North End" or "South End" when one of them is chosen, else empty
-        public string nothEnd = "";
+        public string northOrSouthEnd = "";
         // "Invalid Certs" when chosen, else empty
-        public string notEndInvalid = "";
+        public string invalidCerts = "";
 
         public ReceivedConfirmation()
         {
@@ -21,8 +21,8 @@ namespace TorveLio
         private void btnOK_Click(object sender, EventArgs e)
         {
             employeeName = txtEmployeeName.Text;
-            nothEnd = rbNorthEnd.Checked ? rbNorthEnd.Text : rbSouthEnd.Checked ? rbSouthEnd.Text : "";
-            notEndInvalid = rbInvalidCerts.Checked ? rbInvalidCerts.Text : "";
+            northOrSouthEnd = rbNorthEnd.Checked ? rbNorthEnd.Text : rbSouthEnd.Checked ? rbSouthEnd.Text : "";
+            invalidCerts = rbInvalidCerts.Checked ? rbInvalidCerts.Text : "";
         }// end btnOK_Click()
     }
 }
